@@ -50,11 +50,11 @@ namespace VegaMapping
             }
             else if (!string.IsNullOrWhiteSpace(this.FileName))
             {
-                // Only the part after the first dot is checked. Example: "game.tap" gives "tap" (3
-                // characters, accepted), and "a.b.c" checks "b". This check runs only when the
+                // Only the part after the last dot is checked. Example: "game.tap" gives "tap" (3
+                // characters, accepted), and "a.b.c" checks "c". This check runs only when the
                 // game title is valid.
                 string[] split = FileName.Split('.');
-                if(split.Length < 2 || split[1].Length > 3)
+                if(split.Length < 2 || split[split.Length - 1].Length > 3)
                 {
                     sbErrors.AppendLine("Game title does not include an extention, or extention is too long.");
                 }
@@ -213,11 +213,10 @@ namespace VegaMapping
                 {this.Up, this.Down, this.Left, this.Right, this.Fire,
                         this.Select, this.One, this.Two, this.A, this.B, this.C};
             keys.Sort();
-            // Sorting puts equal keys side by side, so after joining, a run of one repeated word
-            // character shows up as a duplicate. Example: "Q","Q" joins to "...QQ..." and matches.
-            // Because keys are joined with no separator, two different keys can also match, for
-            // example "AB" next to "BC" gives "ABBC". Unset (empty) keys drop out of the join.
-            if (Regex.IsMatch(string.Join("", keys), @"(\w)\1+"))
+            // Sorting puts equal keys side by side, so after joining one key per line, a line
+            // followed by the same line shows a duplicate. Example: "Q","Q" joins to "Q\nQ" and
+            // matches. Unset (empty) keys give empty lines, which never match.
+            if (Regex.IsMatch(string.Join("\n", keys), @"(?m)^(.+)\n\1$"))
             {
                 valid = false;
                 // This replaces any text the caller passed in rather than appending to it.

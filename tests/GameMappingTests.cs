@@ -107,6 +107,10 @@ namespace VegaMapping.Tests
             Assert.True(keys.Validate(ref errors));
             Assert.Equal(string.Empty, errors);
 
+            keys.One = "DELETE";
+            keys.Two = "EDIT";
+            Assert.True(keys.Validate(ref errors));
+
             keys.Fire = "Q";
             Assert.False(keys.Validate(ref errors));
             Assert.Equal("The same key has been defined more than once. ", errors);
